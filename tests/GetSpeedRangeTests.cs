@@ -85,6 +85,22 @@ namespace Tests
         }
 
         [Fact]
+        public void TheSelectedDeviceIsTheOneQueried()
+        {
+            using (MainForm form = Started())
+            {
+                Ui.Get<ComboBox>(form, "cmbMaxSpd").SelectedIndex = 1;
+                Ui.Click(form, "btnGetSpeedRange");
+                Assert.Equal("10000", Ui.Get<TextBox>(form, "txtMaxSpeed").Text);
+
+                Ui.Get<ComboBox>(form, "cmbDevNo").SelectedIndex = 1;
+                Ui.Get<ComboBox>(form, "cmbMaxSpd").SelectedIndex = 0;
+                Ui.Click(form, "btnGetSpeedRange");
+                Assert.Equal("1000000", Ui.Get<TextBox>(form, "txtMaxSpeed").Text);
+            }
+        }
+
+        [Fact]
         public void GetSpeedRangeShowsTheChosenRange()
         {
             using (MainForm form = Started())
@@ -131,6 +147,20 @@ namespace Tests
                 Ui.Click(form, button);
                 Assert.Equal(new[] { call + "() falied with error code : 5" }, Status(form));
                 Assert.Equal("", Ui.Get<TextBox>(form, "txtMinSpeed").Text);
+            }
+        }
+
+        [Theory]
+        [InlineData("txtStartSpeed", "btnGetSpeedRange", "Invalid start speed parameter")]
+        [InlineData("txtDriveSpeed", "btnGetTCurveSpeedRange", "Invalid drive speed parameter")]
+        [InlineData("txtSCurveSect", "btnGetSCurveSpeedRange", "Invalid S-curve section parameter")]
+        public void AnEmptyFieldShowsItsMessageInTheStatusStrip(string textBox, string button, string message)
+        {
+            using (MainForm form = Started())
+            {
+                Ui.Get<TextBox>(form, textBox).Text = "";
+                Ui.Click(form, button);
+                Assert.Equal(new[] { message }, Status(form));
             }
         }
 

@@ -95,6 +95,7 @@ namespace GetSpeedRange
             this.cmbDevNo.Name = "cmbDevNo";
             this.cmbDevNo.Size = new System.Drawing.Size(109, 24);
             this.cmbDevNo.TabIndex = 46;
+            this.cmbDevNo.SelectedIndexChanged += new System.EventHandler(this.cmbDevNo_SelectedIndexChanged);
             // 
             // label4
             // 

@@ -186,6 +186,12 @@ namespace GetSpeedRange
             }
         }
 
+        private void cmbDevNo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The list holds the module addresses, not their positions.
+            m_CurDevNo = byte.Parse(this.cmbDevNo.Text);
+        }
+
         private void btnGetSpeedRange_Click(object sender, EventArgs e)
         {
             double dStartSpeed = 0;
@@ -196,19 +202,19 @@ namespace GetSpeedRange
             if (double.TryParse(txtStartSpeed.Text, out dStartSpeed) == false)
             {
                 strErrMsg = string.Format("Invalid start speed parameter");
-                this.ssReturnCode.Text = strErrMsg;
+                this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             if (double.TryParse(txtDriveSpeed.Text, out dDriveSpeed) == false)
             {
                 strErrMsg = string.Format("Invalid drive speed parameter");
-                this.ssReturnCode.Text = strErrMsg;
+                this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             if (double.TryParse(txtSCurveSect.Text, out dScurveSect) == false)
             {
-                strErrMsg = string.Format("Invalid drive speed parameter");
-                this.ssReturnCode.Text = strErrMsg;
+                strErrMsg = string.Format("Invalid S-curve section parameter");
+                this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             // The text boxes are written only after a zero return, so on failure they keep the
@@ -239,13 +245,13 @@ namespace GetSpeedRange
             if (double.TryParse(txtStartSpeed.Text, out dStartSpeed) == false)
             {
                 strErrMsg = string.Format("Invalid start speed parameter");
-                this.ssReturnCode.Text = strErrMsg;
+                this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             if (double.TryParse(txtDriveSpeed.Text, out dDriveSpeed) == false)
             {
                 strErrMsg = string.Format("Invalid drive speed parameter");
-                this.ssReturnCode.Text = strErrMsg;
+                this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             m_AxesRangeSettings = new AXIS_RANGE_SETTINGS();
@@ -275,19 +281,19 @@ namespace GetSpeedRange
             if (double.TryParse(txtStartSpeed.Text, out dStartSpeed) == false)
             {
                 strErrMsg = string.Format("Invalid start speed parameter");
-                this.ssReturnCode.Text = strErrMsg;
+                this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             if (double.TryParse(txtDriveSpeed.Text, out dDriveSpeed) == false)
             {
                 strErrMsg = string.Format("Invalid drive speed parameter");
-                this.ssReturnCode.Text = strErrMsg;
+                this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             if (double.TryParse(txtSCurveSect.Text, out dScurveSect) == false)
             {
-                strErrMsg = string.Format("Invalid drive speed parameter");
-                this.ssReturnCode.Text = strErrMsg;
+                strErrMsg = string.Format("Invalid S-curve section parameter");
+                this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             m_AxesRangeSettings = new AXIS_RANGE_SETTINGS();
