@@ -11,19 +11,9 @@ namespace Tests
         // and line 2 has no analog output.
         const string Layout = "0 1 0x80\n0 2 128  # second module\n0 3 0x8B\n2 0 0x8B\n";
 
-        static Form1 Opened()
-        {
-            Ui.Layout(Layout);
-            var form = new Form1();
-            form.Show();
-            Ui.Click(form, "btnInit");
-            return form;
-        }
-
         static Form1 Started()
         {
-            Form1 form = Opened();
-            Ui.Click(form, "btnStrCom");
+            Form1 form = Ui.Started<Form1>(Layout);
             Ui.Tick(form);
             return form;
         }
@@ -31,7 +21,7 @@ namespace Tests
         [Fact]
         public void OpenListsTheLinesAndShowsTheFirmwareVersion()
         {
-            using (Form1 form = Opened())
+            using (Form1 form = Ui.Opened<Form1>(Layout))
             {
                 Assert.Equal(new[] { "0", "1", "2" }, Ui.Get<ComboBox>(form, "cmbLineNo").Items.Cast<string>());
                 Assert.Equal("20 Mbps", Ui.Get<ComboBox>(form, "cmbBaudrate").Text);
@@ -42,11 +32,8 @@ namespace Tests
         [Fact]
         public void OpenWithoutTheCardShowsItsErrorCode()
         {
-            using (var form = new Form1())
+            using (Form1 form = Ui.Opened<Form1>(null))
             {
-                form.Show();
-                System.Environment.SetEnvironmentVariable("MN200_DEVICES", "/nonexistent/mn200-devices.txt");
-                Ui.Click(form, "btnInit");
                 Assert.Equal("mn_open_all() falied with error code : 6", Ui.Get<string>(form, "strErrMsg"));
                 Assert.Empty(Ui.Get<ComboBox>(form, "cmbLineNo").Items);
             }
@@ -73,7 +60,7 @@ namespace Tests
         [Fact]
         public void StartOnALineWithoutAnalogOutputListsNone()
         {
-            using (Form1 form = Opened())
+            using (Form1 form = Ui.Opened<Form1>(Layout))
             {
                 Ui.Get<ComboBox>(form, "cmbLineNo").SelectedIndex = 2;
                 Ui.Click(form, "btnStrCom");

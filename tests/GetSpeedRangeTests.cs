@@ -11,22 +11,6 @@ namespace Tests
         // motion module.
         const string Layout = "0 3 0x8B\n0 4 139\n0 1 0x80\n1 0 0x80\n";
 
-        static MainForm Opened()
-        {
-            Ui.Layout(Layout);
-            var form = new MainForm();
-            form.Show();
-            Ui.Click(form, "btnInit");
-            return form;
-        }
-
-        static MainForm Started()
-        {
-            MainForm form = Opened();
-            Ui.Click(form, "btnStrCom");
-            return form;
-        }
-
         static string[] Status(MainForm form)
         {
             return Ui.Get<StatusStrip>(form, "ssReturnCode").Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
@@ -45,7 +29,7 @@ namespace Tests
         [Fact]
         public void StartListsTheMotionModulesAndStopStopsTheLine()
         {
-            using (MainForm form = Started())
+            using (MainForm form = Ui.Started<MainForm>(Layout))
             {
                 Assert.Equal(new[] { "0", "1" }, Ui.Get<ComboBox>(form, "cmbLineNo").Items.Cast<string>());
                 Assert.Equal("20 Mbps", Ui.Get<ComboBox>(form, "cmbBaudrate").Text);
@@ -62,7 +46,7 @@ namespace Tests
         [Fact]
         public void StartOnALineWithoutMotionListsNone()
         {
-            using (MainForm form = Opened())
+            using (MainForm form = Ui.Opened<MainForm>(Layout))
             {
                 Ui.Get<ComboBox>(form, "cmbLineNo").SelectedIndex = 1;
                 Ui.Click(form, "btnStrCom");
@@ -75,11 +59,8 @@ namespace Tests
         [Fact]
         public void AnOpenThatFailsShowsItsErrorCodeInTheStatusStrip()
         {
-            using (var form = new MainForm())
+            using (MainForm form = Ui.Opened<MainForm>(null))
             {
-                form.Show();
-                System.Environment.SetEnvironmentVariable("MN200_DEVICES", "/nonexistent/mn200-devices.txt");
-                Ui.Click(form, "btnInit");
                 Assert.Equal(new[] { "mn_open_all() falied with error code : 6" }, Status(form));
             }
         }
@@ -87,7 +68,7 @@ namespace Tests
         [Fact]
         public void TheSelectedDeviceIsTheOneQueried()
         {
-            using (MainForm form = Started())
+            using (MainForm form = Ui.Started<MainForm>(Layout))
             {
                 Ui.Get<ComboBox>(form, "cmbMaxSpd").SelectedIndex = 1;
                 Ui.Click(form, "btnGetSpeedRange");
@@ -103,7 +84,7 @@ namespace Tests
         [Fact]
         public void GetSpeedRangeShowsTheChosenRange()
         {
-            using (MainForm form = Started())
+            using (MainForm form = Ui.Started<MainForm>(Layout))
             {
                 Ui.Get<ComboBox>(form, "cmbMaxSpd").SelectedIndex = 4;
                 Ui.Click(form, "btnGetSpeedRange");
@@ -115,7 +96,7 @@ namespace Tests
         [Fact]
         public void GetTCurveSpeedRangeSpansStartToDriveSpeed()
         {
-            using (MainForm form = Started())
+            using (MainForm form = Ui.Started<MainForm>(Layout))
             {
                 Ui.Click(form, "btnGetTCurveSpeedRange");
                 // 500 to 6000 PPS in steps of 10 PPS.
@@ -126,7 +107,7 @@ namespace Tests
         [Fact]
         public void GetSCurveSpeedRangeAddsTwiceTheSection()
         {
-            using (MainForm form = Started())
+            using (MainForm form = Ui.Started<MainForm>(Layout))
             {
                 Ui.Click(form, "btnGetSCurveSpeedRange");
                 // 6000 - 500 + 2 * 2500 PPS in steps of 10 PPS.
@@ -139,7 +120,7 @@ namespace Tests
         [InlineData("500", "6000", "3000", "btnGetSCurveSpeedRange", "mn_get_scurve_acc_range")]
         public void AQueryTheModuleRefusesShowsTheErrorCode(string start, string drive, string section, string button, string call)
         {
-            using (MainForm form = Started())
+            using (MainForm form = Ui.Started<MainForm>(Layout))
             {
                 Ui.Get<TextBox>(form, "txtStartSpeed").Text = start;
                 Ui.Get<TextBox>(form, "txtDriveSpeed").Text = drive;
@@ -156,7 +137,7 @@ namespace Tests
         [InlineData("txtSCurveSect", "btnGetSCurveSpeedRange", "Invalid S-curve section parameter")]
         public void AnEmptyFieldShowsItsMessageInTheStatusStrip(string textBox, string button, string message)
         {
-            using (MainForm form = Started())
+            using (MainForm form = Ui.Started<MainForm>(Layout))
             {
                 Ui.Get<TextBox>(form, textBox).Text = "";
                 Ui.Click(form, button);
@@ -167,7 +148,7 @@ namespace Tests
         [Fact]
         public void ClosingTheWindowClosesTheCards()
         {
-            Opened().Close();
+            Ui.Opened<MainForm>(Layout).Close();
             using (var form = new MainForm())
             {
                 form.Show();

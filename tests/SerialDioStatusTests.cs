@@ -12,22 +12,6 @@ namespace Tests
         // none that is.
         const string Layout = "0 1 0x80\n0 2 0x82 0x0301\n0 3 0x84 0x00FF 0x8001\n0 4 0x8B\n0 5 0x81\n1 0 0x8B\n";
 
-        static Form1 Opened()
-        {
-            Ui.Layout(Layout);
-            var form = new Form1();
-            form.Show();
-            Ui.Click(form, "btnInit");
-            return form;
-        }
-
-        static Form1 Started()
-        {
-            Form1 form = Opened();
-            Ui.Click(form, "btnStrCom");
-            return form;
-        }
-
         static CheckBox Box(Form1 form, string bit)
         {
             return Ui.Get<CheckBox>(form, "chkBit" + bit);
@@ -42,7 +26,7 @@ namespace Tests
         [Fact]
         public void StartListsTheIOModulesAndStopStopsTheLine()
         {
-            using (Form1 form = Started())
+            using (Form1 form = Ui.Started<Form1>(Layout))
             {
                 Assert.Equal(new[] { "0", "1" }, Ui.Get<ComboBox>(form, "cmbLineNo").Items.Cast<string>());
                 Assert.Equal("20 Mbps", Ui.Get<ComboBox>(form, "cmbBaudrate").Text);
@@ -60,7 +44,7 @@ namespace Tests
         [Fact]
         public void StartOnALineWithoutIOModulesListsNone()
         {
-            using (Form1 form = Opened())
+            using (Form1 form = Ui.Opened<Form1>(Layout))
             {
                 Ui.Get<ComboBox>(form, "cmbLineNo").SelectedIndex = 1;
                 Ui.Click(form, "btnStrCom");
@@ -72,11 +56,8 @@ namespace Tests
         [Fact]
         public void AnOpenThatFailsShowsItsErrorCode()
         {
-            using (var form = new Form1())
+            using (Form1 form = Ui.Opened<Form1>(null))
             {
-                form.Show();
-                System.Environment.SetEnvironmentVariable("MN200_DEVICES", "/nonexistent/mn200-devices.txt");
-                Ui.Click(form, "btnInit");
                 Assert.Equal("mn_open_all() falied with error code : 6", Ui.Get<string>(form, "strErrMsg"));
             }
         }
@@ -84,7 +65,7 @@ namespace Tests
         [Fact]
         public void SelectingAModuleSetsUpItsBoxesAndLoadsItsOutputs()
         {
-            using (Form1 form = Started())
+            using (Form1 form = Ui.Started<Form1>(Layout))
             {
                 ComboBox devices = Ui.Get<ComboBox>(form, "cmbDevNo");
                 Assert.Equal("Digital Output Port No.3", Ui.Get<Label>(form, "lblPort3").Text);
@@ -113,7 +94,7 @@ namespace Tests
         [Fact]
         public void EachTickShowsTheInputsAndWritesTheTickedOutputs()
         {
-            using (Form1 form = Started())
+            using (Form1 form = Ui.Started<Form1>(Layout))
             {
                 ComboBox devices = Ui.Get<ComboBox>(form, "cmbDevNo");
                 Box(form, "00").Checked = true;

@@ -21,11 +21,36 @@ namespace Tests
             return (T)form.GetType().GetField(field, Private).GetValue(form);
         }
 
+        /// <summary>
+        /// Points the stand-in at a layout with this text; with null, at a file that is missing.
+        /// </summary>
         public static void Layout(string text)
         {
             string path = Path.GetTempFileName();
-            File.WriteAllText(path, text);
+            if (text == null)
+                File.Delete(path);
+            else
+                File.WriteAllText(path, text);
             Environment.SetEnvironmentVariable("MN200_DEVICES", path);
+        }
+
+        /// <summary>
+        /// Shows a new form and clicks Open on this layout.
+        /// </summary>
+        public static T Opened<T>(string layout) where T : Form, new()
+        {
+            Layout(layout);
+            var form = new T();
+            form.Show();
+            Click(form, "btnInit");
+            return form;
+        }
+
+        public static T Started<T>(string layout) where T : Form, new()
+        {
+            T form = Opened<T>(layout);
+            Click(form, "btnStrCom");
+            return form;
         }
 
         /// <summary>
