@@ -40,6 +40,18 @@ namespace Tests
         }
 
         [Fact]
+        public void ACardWithoutLinesOpensAndRefusesToStart()
+        {
+            using (Form1 form = Ui.Opened<Form1>(""))
+            {
+                Assert.Empty(Ui.Get<ComboBox>(form, "cmbLineNo").Items);
+                Ui.Tick(form);
+                Ui.Click(form, "btnStrCom");
+                Assert.Equal("mn_set_comm_speed() falied with error code : 2", Ui.Get<string>(form, "strErrMsg"));
+            }
+        }
+
+        [Fact]
         public void StartListsTheAnalogOutputModulesAndStopStopsTheLine()
         {
             using (Form1 form = Started())

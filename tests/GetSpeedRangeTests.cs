@@ -66,6 +66,17 @@ namespace Tests
         }
 
         [Fact]
+        public void ACardWithoutLinesOpensAndRefusesToStart()
+        {
+            using (MainForm form = Ui.Opened<MainForm>(""))
+            {
+                Assert.Empty(Ui.Get<ComboBox>(form, "cmbLineNo").Items);
+                Ui.Click(form, "btnStrCom");
+                Assert.Equal(new[] { "mn_set_comm_speed() falied with error code : 2" }, Status(form));
+            }
+        }
+
+        [Fact]
         public void TheSelectedDeviceIsTheOneQueried()
         {
             using (MainForm form = Ui.Started<MainForm>(Layout))

@@ -48,13 +48,13 @@ namespace GetSpeedRange
             {
                 this.cmbLineNo.Items.Clear();
                 // The list index equals the line number, which cmbLineNo_SelectedIndexChanged
-                // relies on. If m_NumLine is 0, setting SelectedIndex = 0 on the empty list throws
-                // ArgumentOutOfRangeException.
+                // relies on. With no lines the list stays empty and unselected.
                 for (byte i = 0; i < m_NumLine; i++)
                 {
                     this.cmbLineNo.Items.Add(i.ToString());
                 }
-                this.cmbLineNo.SelectedIndex = 0;
+                if (m_NumLine > 0)
+                    this.cmbLineNo.SelectedIndex = 0;
                 m_CurLineNo = 0;
                 // The baud code passed to mn_set_comm_speed is the combo index, so index 3 sends 3
                 // ("20 Mbps"). The items must stay in code order.

@@ -111,7 +111,8 @@ namespace Serial_DIO_Status
 				{
 					cmbLineNo.Items.Add(i.ToString());
 				}
-				cmbLineNo.SelectedIndex = 0;
+				if(m_NumLine > 0)
+					cmbLineNo.SelectedIndex = 0;
 				m_CurLineNo = 0;
 				
 				// Index 3 is the fourth item, "20 Mbps". The list index itself is passed to

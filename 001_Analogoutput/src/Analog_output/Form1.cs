@@ -86,7 +86,8 @@ namespace Analog_output
                     cmbLineNo.Items.Add(i.ToString());
                 }
                 // Items were added as 0..m_NumLine-1, so an index equals its line number.
-                cmbLineNo.SelectedIndex = 0;
+                if (m_NumLine > 0)
+                    cmbLineNo.SelectedIndex = 0;
                 m_CurLineNo = 0;
 
                 // Index 3 is "20 Mbps". The combo index itself is passed as the speed code to
