@@ -158,10 +158,11 @@ namespace GetSpeedRange
                             if (Cnt == m_NumDev)
                                 break;
                         }
-                        // This return leaves m_StepNo at 3 and the button reading "Start", so the
-                        // next click runs mn_set_comm_speed and mn_start_line again.
+                        // The line is stopped again, and this return leaves m_StepNo at 3 and the
+                        // button reading "Start".
                         if (Cnt_Motion == 0)
                         {
+                            Functions.mn_stop_line(m_CurLineNo);
                             System.Windows.Forms.MessageBox.Show("No Motion Device");
                             return;
                         }

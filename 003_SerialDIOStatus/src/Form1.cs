@@ -228,10 +228,11 @@ namespace Serial_DIO_Status
 
 						}
 
-						// With no listed module found, m_StepNo stays 3 and the button keeps
-						// reading Start.
+						// With no listed module found, the line is stopped again, m_StepNo stays 3
+						// and the button keeps reading Start.
 						if(n == 0)
 						{
+							PCI.MN200.Functions.mn_stop_line(m_CurLineNo);
 							MessageBox.Show("No IO Device");
 						}
 						else

@@ -206,7 +206,10 @@ namespace Analog_output
                             if (i == m_NumDev) break;
                         }
                         if (k == 0)
+                        {
+                            Functions.mn_stop_line(m_CurLineNo);
                             MessageBox.Show("No AO Device");
+                        }
                         else
                         {
                             // Setting the index raises cmbDevNo_SelectedIndexChanged, which sets
