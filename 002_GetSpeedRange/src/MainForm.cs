@@ -127,7 +127,8 @@ namespace GetSpeedRange
                         // 0.
                         for (i = 0; i < 64; i++)
                         {
-                            Functions.mn_get_dev_info(m_CurLineNo, i, ref DevType);
+                            if (Functions.mn_get_dev_info(m_CurLineNo, i, ref DevType) != 0)
+                                DevType = 0;
                             switch (DevType)
                             {
                                 case 0:

@@ -185,7 +185,8 @@ namespace Serial_DIO_Status
 						// mn_get_dev_info returns into i.
 						for(m = 0; m < 64; m++)
 						{
-							PCI.MN200.Functions.mn_get_dev_info(m_CurLineNo, m, ref i);
+							if(PCI.MN200.Functions.mn_get_dev_info(m_CurLineNo, m, ref i) != 0)
+								i = 0;
 
 							switch(i)
 							{

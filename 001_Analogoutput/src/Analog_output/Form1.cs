@@ -164,7 +164,8 @@ namespace Analog_output
                         // slot l.
                         for (l = 0; l < 64; l++)
                         {
-                            Functions.mn_get_dev_info(m_CurLineNo, l, ref j);
+                            if (Functions.mn_get_dev_info(m_CurLineNo, l, ref j) != 0)
+                                j = 0;
 
                             // Only types 128, 130, 132 and 139 count toward m_NumDev. Other types
                             // never end the scan early, so with such devices present it runs all
