@@ -277,12 +277,12 @@ namespace Analog_output
             float fValue;
             byte byChannel = 0;
 
-            // Single.Parse uses the current culture, so the decimal separator depends on system
-            // settings. Text that does not parse throws FormatException. The value is passed to
+            // Single.TryParse uses the current culture, so the decimal separator depends on system
+            // settings. Text that does not parse is refused with a message. The value is passed to
             // mn_set_ao unchanged, with no check against the labelled -10.0 to 10.0 V.
-            fValue = Single.Parse(txtAoValueCh0.Text);
-
-            if ((nErrCode = Functions.mn_set_ao(m_CurLineNo, m_CurDevNo, byChannel, fValue)) != 0)
+            if (!Single.TryParse(txtAoValueCh0.Text, out fValue))
+                MessageBox.Show("Invalid AO value parameter");
+            else if ((nErrCode = Functions.mn_set_ao(m_CurLineNo, m_CurDevNo, byChannel, fValue)) != 0)
             {
                 strErrMsg = String.Format("mn_set_ao() falied with error code : {0}", nErrCode);
                 MessageBox.Show(strErrMsg);
@@ -294,11 +294,11 @@ namespace Analog_output
             short sValue;
             byte byChannel = 0;
 
-            // Int16.Parse throws on text outside -32768..32767. Values within that range but
+            // Int16.TryParse refuses text outside -32768..32767. Values within that range but
             // outside the labelled -99..99 are passed unchanged.
-            sValue = Int16.Parse(txtAoOffsetCh0.Text);
-
-            if ((nErrCode = Functions.mn_set_ao_offset(m_CurLineNo, m_CurDevNo, byChannel, sValue)) != 0)
+            if (!Int16.TryParse(txtAoOffsetCh0.Text, out sValue))
+                MessageBox.Show("Invalid AO offset parameter");
+            else if ((nErrCode = Functions.mn_set_ao_offset(m_CurLineNo, m_CurDevNo, byChannel, sValue)) != 0)
             {
                 strErrMsg = String.Format("mn_set_ao_offset() falied with error code : {0}", nErrCode);
                 MessageBox.Show(strErrMsg);
@@ -311,9 +311,9 @@ namespace Analog_output
             byte byChannel = 0;
 
             // The gain is passed unchanged, with no check against the labelled 0.5 to 2.0.
-            fValue = Single.Parse(txtAoGainCh0.Text);
-
-            if ((nErrCode = Functions.mn_set_ao_gain(m_CurLineNo, m_CurDevNo, byChannel, fValue)) != 0)
+            if (!Single.TryParse(txtAoGainCh0.Text, out fValue))
+                MessageBox.Show("Invalid AO gain parameter");
+            else if ((nErrCode = Functions.mn_set_ao_gain(m_CurLineNo, m_CurDevNo, byChannel, fValue)) != 0)
             {
                 strErrMsg = String.Format("mn_set_ao_gain() falied with error code : {0}", nErrCode);
                 MessageBox.Show(strErrMsg);
@@ -325,9 +325,9 @@ namespace Analog_output
             float fValue;
             byte byChannel = 1;
 
-            fValue = Single.Parse(txtAoValueCh1.Text);
-
-            if ((nErrCode = Functions.mn_set_ao(m_CurLineNo, m_CurDevNo, byChannel, fValue)) != 0)
+            if (!Single.TryParse(txtAoValueCh1.Text, out fValue))
+                MessageBox.Show("Invalid AO value parameter");
+            else if ((nErrCode = Functions.mn_set_ao(m_CurLineNo, m_CurDevNo, byChannel, fValue)) != 0)
             {
                 strErrMsg = String.Format("mn_set_ao() falied with error code : {0}", nErrCode);
                 MessageBox.Show(strErrMsg);
@@ -339,9 +339,9 @@ namespace Analog_output
             short sValue;
             byte byChannel = 1;
 
-            sValue = Int16.Parse(txtAoOffsetCh1.Text);
-
-            if ((nErrCode = Functions.mn_set_ao_offset(m_CurLineNo, m_CurDevNo, byChannel, sValue)) != 0)
+            if (!Int16.TryParse(txtAoOffsetCh1.Text, out sValue))
+                MessageBox.Show("Invalid AO offset parameter");
+            else if ((nErrCode = Functions.mn_set_ao_offset(m_CurLineNo, m_CurDevNo, byChannel, sValue)) != 0)
             {
                 strErrMsg = String.Format("mn_set_ao_offset() falied with error code : {0}", nErrCode);
                 MessageBox.Show(strErrMsg);
@@ -353,9 +353,9 @@ namespace Analog_output
             float fValue;
             byte byChannel = 1;
 
-            fValue = Single.Parse(txtAoGainCh1.Text);
-
-            if ((nErrCode = Functions.mn_set_ao_gain(m_CurLineNo, m_CurDevNo, byChannel, fValue)) != 0)
+            if (!Single.TryParse(txtAoGainCh1.Text, out fValue))
+                MessageBox.Show("Invalid AO gain parameter");
+            else if ((nErrCode = Functions.mn_set_ao_gain(m_CurLineNo, m_CurDevNo, byChannel, fValue)) != 0)
             {
                 strErrMsg = String.Format("mn_set_ao_gain() falied with error code : {0}", nErrCode);
                 MessageBox.Show(strErrMsg);
