@@ -274,8 +274,14 @@ namespace Serial_DIO_Status
 			// address, not the list index.
 			m_CurDevNo = byte.Parse(cmbDevNo.Text);
 
-			// The type is read again from the module rather than taken from the scan.
-			PCI.MN200.Functions.mn_get_dev_info(m_CurLineNo, m_CurDevNo, ref m_CurDevType);
+			// The type is read again from the module rather than taken from the scan. A failed read
+			// leaves type 0, which sets up no boxes and is not polled.
+			if((nErrCode = PCI.MN200.Functions.mn_get_dev_info(m_CurLineNo, m_CurDevNo, ref m_CurDevType)) != 0)
+			{
+				m_CurDevType = 0;
+				strErrMsg = string.Format("mn_get_dev_info() failed with error code : {0}", nErrCode);
+				MessageBox.Show(strErrMsg);
+			}
 			
 			// Any other type leaves the boxes and labels as they were.
 			if(m_CurDevType == 0x80)
@@ -320,8 +326,14 @@ namespace Serial_DIO_Status
 				// The timer writes outputs from the boxes on every tick, so the boxes are first
 				// loaded from the module's current DO words. The first write then repeats what the
 				// module already drives instead of overwriting it. DO word 0 maps to ports 0 and
-				// 1, and word 1 to ports 2 and 3.
-				PCI.MN200.Functions.mn_get_do_word(m_CurLineNo, m_CurDevNo, 0, ref usReadPort);
+				// 1, and word 1 to ports 2 and 3. A failed read clears the type, so the timer
+				// leaves the module alone.
+				if((nErrCode = PCI.MN200.Functions.mn_get_do_word(m_CurLineNo, m_CurDevNo, 0, ref usReadPort)) != 0)
+				{
+					m_CurDevType = 0;
+					strErrMsg = string.Format("mn_get_do_word() failed with error code : {0}", nErrCode);
+					MessageBox.Show(strErrMsg);
+				}
 				if((usReadPort & 0x0001) == 0x0001)
 				{
 					chkBit00.Checked = true;
@@ -451,7 +463,12 @@ namespace Serial_DIO_Status
 					chkBit17.Checked = false;
 				}
 
-				PCI.MN200.Functions.mn_get_do_word(m_CurLineNo, m_CurDevNo, 1, ref usReadPort);
+				if((nErrCode = PCI.MN200.Functions.mn_get_do_word(m_CurLineNo, m_CurDevNo, 1, ref usReadPort)) != 0)
+				{
+					m_CurDevType = 0;
+					strErrMsg = string.Format("mn_get_do_word() failed with error code : {0}", nErrCode);
+					MessageBox.Show(strErrMsg);
+				}
 				if((usReadPort & 0x0001) == 0x0001)
 				{
 					chkBit20.Checked = true;
@@ -623,7 +640,12 @@ namespace Serial_DIO_Status
 
 				// On a 0x82 module, ports 2 and 3 are loaded from DO word 0, the same word the
 				// timer writes them back to.
-				PCI.MN200.Functions.mn_get_do_word(m_CurLineNo, m_CurDevNo, 0, ref usReadPort);
+				if((nErrCode = PCI.MN200.Functions.mn_get_do_word(m_CurLineNo, m_CurDevNo, 0, ref usReadPort)) != 0)
+				{
+					m_CurDevType = 0;
+					strErrMsg = string.Format("mn_get_do_word() failed with error code : {0}", nErrCode);
+					MessageBox.Show(strErrMsg);
+				}
 				if((usReadPort & 0x0001) == 0x0001)
 				{
 					chkBit20.Checked = true;
