@@ -29,7 +29,7 @@ namespace Analog_output
 
         private byte m_NumLine = 0;
         private byte m_NumDev = 0;
-        private byte m_StepNo = 0;
+        private byte m_StepNo = STEP_NOT_OPEN;
         private byte m_CurDevNo;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label label7;
@@ -95,7 +95,7 @@ namespace Analog_output
                 cmbBaudrate.SelectedIndex = 3;
                 m_CurBaudRate = 3;
 
-                m_StepNo = (byte)STEP_OPEN_CARD;
+                m_StepNo = STEP_OPEN_CARD;
 
                 j = 0; k = 0;
 
@@ -133,14 +133,14 @@ namespace Analog_output
 
             // Start and Stop share this button. The step changes only when the driver call returns
             // 0.
-            if (m_StepNo == (int)STEP_START_COMM)
+            if (m_StepNo == STEP_START_COMM)
             {
                 nErrCode = Functions.mn_stop_line(m_CurLineNo);
 
                 if (nErrCode == 0)
                 {
                     btnStrCom.Text = "Start";
-                    m_StepNo = (int)STEP_OPEN_CARD;
+                    m_StepNo = STEP_OPEN_CARD;
                 }
                 else
                 {
@@ -217,7 +217,7 @@ namespace Analog_output
                             // m_CurDevNo from the item text.
                             cmbDevNo.SelectedIndex = 0;
                             btnStrCom.Text = "Stop";
-                            m_StepNo = (int)STEP_START_COMM;
+                            m_StepNo = STEP_START_COMM;
                         }
                     }
                     else
@@ -249,11 +249,11 @@ namespace Analog_output
         {
             switch (m_StepNo)
             {
-                case (int)STEP_NOT_OPEN:
+                case STEP_NOT_OPEN:
                     btnStrCom.Enabled = false;
                     break;
 
-                case (int)STEP_OPEN_CARD:
+                case STEP_OPEN_CARD:
                     btnStrCom.Enabled = true;
                     btnInit.Enabled = true;
                     cmbBaudrate.Enabled = true;
@@ -262,7 +262,7 @@ namespace Analog_output
                     grpCh1.Enabled = false;
                     break;
 
-                case (int)STEP_START_COMM:
+                case STEP_START_COMM:
                     btnInit.Enabled = false;
                     cmbBaudrate.Enabled = false;
                     cmbLineNo.Enabled = false;
