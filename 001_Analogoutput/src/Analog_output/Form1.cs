@@ -72,7 +72,7 @@ namespace Analog_output
 
         private void btnInit_Click(object sender, System.EventArgs e)
         {
-            byte i, j, k;
+            byte i, byCardNo;
             UInt16 dwFwVer = 0x00;
 
             nErrCode = Functions.mn_open_all(ref m_NumLine);
@@ -97,12 +97,12 @@ namespace Analog_output
 
                 m_StepNo = STEP_OPEN_CARD;
 
-                j = 0; k = 0;
+                byCardNo = 0;
 
-                // Reads card info for card index 0. The k it returns selects the card whose
-                // firmware version is read.
-                Functions.mn200_get_cardinfo(j, ref k);
-                nErrCode = Functions.mn200_firmware_ver_get(k, ref dwFwVer);
+                // Reads card info for card index 0. The card number it returns selects the card
+                // whose firmware version is read.
+                Functions.mn200_get_cardinfo(0, ref byCardNo);
+                nErrCode = Functions.mn200_firmware_ver_get(byCardNo, ref dwFwVer);
 
                 if (nErrCode == 0)
                     strErrMsg = String.Format("MN200 Firmware version : 0X{0:X}", dwFwVer);
