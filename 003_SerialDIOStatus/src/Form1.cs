@@ -164,9 +164,9 @@ namespace Serial_DIO_Status
 			else
 			{
 				byte		i;
-				byte		j;
-				byte		n;
-				byte		m;
+				byte		Cnt;
+				byte		Cnt_IO;
+				byte		DevType;
 
 				// The speed is set before the line is started, and both use the line chosen in
 				// step 2. A failure at either stage leaves m_StepNo at 3, so Start can be tried
@@ -177,43 +177,43 @@ namespace Serial_DIO_Status
 					// scan below uses it as its stop count.
 					if((nErrCode = PCI.MN200.Functions.mn_start_line(m_CurLineNo, ref m_NumDev)) == 0)
 					{
-						j = 0;
-						i = 0;
-						n = 0;
+						Cnt = 0;
+						DevType = 0;
+						Cnt_IO = 0;
 
 						// Scans all 64 addresses on the line and classifies each by the type code
-						// mn_get_dev_info returns into i.
-						for(m = 0; m < 64; m++)
+						// mn_get_dev_info returns into DevType.
+						for(i = 0; i < 64; i++)
 						{
-							if(PCI.MN200.Functions.mn_get_dev_info(m_CurLineNo, m, ref i) != 0)
-								i = 0;
+							if(PCI.MN200.Functions.mn_get_dev_info(m_CurLineNo, i, ref DevType) != 0)
+								DevType = 0;
 
-							switch(i)
+							switch(DevType)
 							{
 								case 0x00:
 									break;
 								// Codes 0x80, 0x82 and 0x84 are the modules this form can show.
-								// Only these go into the device list, and n counts them.
+								// Only these go into the device list, and Cnt_IO counts them.
 								case 0x80:
 								case 0x82:
 								case 0x84:
-									n++;
-									j++;
+									Cnt_IO++;
+									Cnt++;
 									// The list is cleared only when the first listed module turns
 									// up. That module's address and type are kept in m_CurDevNo
 									// and m_CurDevType.
-									if(n == 1)
+									if(Cnt_IO == 1)
 									{
 										cmbDevNo.Items.Clear();
-										m_CurDevNo = m;
-										m_CurDevType = i;
+										m_CurDevNo = i;
+										m_CurDevType = DevType;
 									}
-									cmbDevNo.Items.Add(m.ToString());
+									cmbDevNo.Items.Add(i.ToString());
 									break;
 								// 0x8B counts toward the devices the line reported but is not
 								// listed. 0x81 and 0x83 count toward neither, and 0x00 is skipped.
 								case 0x8B:
-									j++;
+									Cnt++;
 									break;
 								case 0x81:
 									break;
@@ -221,17 +221,17 @@ namespace Serial_DIO_Status
 									break;
 							}
 					
-							// j reaches m_NumDev once every device counted by the cases above has
+							// Cnt reaches m_NumDev once every device counted by the cases above has
 							// been found. The scan then stops instead of querying the remaining
 							// addresses.
-							if(j == m_NumDev)
+							if(Cnt == m_NumDev)
 								break;
 
 						}
 
 						// With no listed module found, the line is stopped again, m_StepNo stays 3
 						// and the button keeps reading Start.
-						if(n == 0)
+						if(Cnt_IO == 0)
 						{
 							PCI.MN200.Functions.mn_stop_line(m_CurLineNo);
 							MessageBox.Show("No IO Device");

@@ -129,7 +129,7 @@ namespace Analog_output
 
         private void btnStrCom_Click(object sender, System.EventArgs e)
         {
-            byte i, j, k, l;
+            byte i, Cnt, Cnt_AO, DevType;
 
             // Start and Stop share this button. The step changes only when the driver call returns
             // 0.
@@ -158,41 +158,41 @@ namespace Analog_output
 
                     if (nErrCode == 0)
                     {
-                        i = 0; j = 0; k = 0; l = 0;
+                        Cnt = 0; DevType = 0; Cnt_AO = 0; i = 0;
 
-                        // Scans all 64 device slots on the line. j receives the device type of
-                        // slot l.
-                        for (l = 0; l < 64; l++)
+                        // Scans all 64 device slots on the line. DevType receives the device type
+                        // of slot i.
+                        for (i = 0; i < 64; i++)
                         {
-                            if (Functions.mn_get_dev_info(m_CurLineNo, l, ref j) != 0)
-                                j = 0;
+                            if (Functions.mn_get_dev_info(m_CurLineNo, i, ref DevType) != 0)
+                                DevType = 0;
 
                             // Only types 128, 130, 132 and 139 count toward m_NumDev. Other types
                             // never end the scan early, so with such devices present it runs all
                             // 64 slots.
-                            switch (j)
+                            switch (DevType)
                             {
                                 case 0:
                                     break;
                                 case 130:
                                 case 132:
                                 case 139:
-                                    i++;
+                                    Cnt++;
                                     break;
                                 // Type 128 is the only type listed in cmbDevNo. Its slot number is
                                 // stored as text, not its list position.
                                 case 128:
-                                    k++; i++;
+                                    Cnt_AO++; Cnt++;
 
                                     // The old list is cleared only when the first 128 device is
                                     // found. A scan that finds none leaves the previous entries in
                                     // place.
-                                    if (k == 1)
+                                    if (Cnt_AO == 1)
                                     {
                                         cmbDevNo.Items.Clear();
-                                        m_CurDevNo = l;
+                                        m_CurDevNo = i;
                                     }
-                                    cmbDevNo.Items.Add(l.ToString());
+                                    cmbDevNo.Items.Add(i.ToString());
 
                                     break;
                                 case 129:
@@ -204,9 +204,9 @@ namespace Analog_output
                             }
                             // Stops once as many counted devices have been seen as mn_start_line
                             // reported.
-                            if (i == m_NumDev) break;
+                            if (Cnt == m_NumDev) break;
                         }
-                        if (k == 0)
+                        if (Cnt_AO == 0)
                         {
                             Functions.mn_stop_line(m_CurLineNo);
                             MessageBox.Show("No AO Device");
