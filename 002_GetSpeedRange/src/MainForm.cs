@@ -203,19 +203,19 @@ namespace GetSpeedRange
             MaxSpeed iMaxSpeed = (MaxSpeed)cmbMaxSpd.SelectedIndex;
             if (double.TryParse(txtStartSpeed.Text, out dStartSpeed) == false)
             {
-                strErrMsg = string.Format("Invalid start speed parameter");
+                strErrMsg = "Invalid start speed parameter";
                 this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             if (double.TryParse(txtDriveSpeed.Text, out dDriveSpeed) == false)
             {
-                strErrMsg = string.Format("Invalid drive speed parameter");
+                strErrMsg = "Invalid drive speed parameter";
                 this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             if (double.TryParse(txtSCurveSect.Text, out dScurveSect) == false)
             {
-                strErrMsg = string.Format("Invalid S-curve section parameter");
+                strErrMsg = "Invalid S-curve section parameter";
                 this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
@@ -246,13 +246,13 @@ namespace GetSpeedRange
             MaxSpeed iMaxSpeed = (MaxSpeed)cmbMaxSpd.SelectedIndex;
             if (double.TryParse(txtStartSpeed.Text, out dStartSpeed) == false)
             {
-                strErrMsg = string.Format("Invalid start speed parameter");
+                strErrMsg = "Invalid start speed parameter";
                 this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             if (double.TryParse(txtDriveSpeed.Text, out dDriveSpeed) == false)
             {
-                strErrMsg = string.Format("Invalid drive speed parameter");
+                strErrMsg = "Invalid drive speed parameter";
                 this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
@@ -282,19 +282,19 @@ namespace GetSpeedRange
             MaxSpeed iMaxSpeed = (MaxSpeed)cmbMaxSpd.SelectedIndex;
             if (double.TryParse(txtStartSpeed.Text, out dStartSpeed) == false)
             {
-                strErrMsg = string.Format("Invalid start speed parameter");
+                strErrMsg = "Invalid start speed parameter";
                 this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             if (double.TryParse(txtDriveSpeed.Text, out dDriveSpeed) == false)
             {
-                strErrMsg = string.Format("Invalid drive speed parameter");
+                strErrMsg = "Invalid drive speed parameter";
                 this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
             if (double.TryParse(txtSCurveSect.Text, out dScurveSect) == false)
             {
-                strErrMsg = string.Format("Invalid S-curve section parameter");
+                strErrMsg = "Invalid S-curve section parameter";
                 this.ssReturnCode.Items.Add(strErrMsg);
                 return;
             }
